@@ -1,0 +1,1 @@
+<%@ Application Inherits="KendoUIPOC.MvcApplication" Language="C#" %>

@@ -1,0 +1,36 @@
+using System.Net;
+using System.Text.Json;
+using Xunit;
+
+namespace KendoUIPOC.Tests
+{
+    // Each test sends HTTP requests to the site that ./site test has started.
+    public class SiteTests
+    {
+        static readonly HttpClient Site = new HttpClient { BaseAddress = new Uri("http://127.0.0.1:8080/") };
+
+        static async Task<string[]> UserTexts(string query) =>
+            JsonDocument.Parse(await Site.GetStringAsync("Home/GetUserList" + query)).RootElement
+                .EnumerateArray().Select(user => user.GetProperty("Text").GetString()!).ToArray();
+
+        [Fact]
+        public async Task GetUserListReturnsFirstFiftyOrCaseSensitiveMatches()
+        {
+            var all = await UserTexts("");
+            Assert.Equal(50, all.Length);
+            Assert.Equal("Carrie", all[0]);
+            Assert.DoesNotContain("Jane", all);
+            Assert.Equal(new[] { "Jane" }, await UserTexts("?userFilter=Jane"));
+            Assert.Equal(new[] { "John 5" }.Concat(Enumerable.Range(50, 10).Select(i => "John " + i)), await UserTexts("?userFilter=John%205"));
+            Assert.Empty(await UserTexts("?userFilter=john"));
+        }
+
+        [Fact]
+        public async Task ApiPathsGoToWebApiNotToMvcControllers()
+        {
+            var response = await Site.GetAsync("api/Home/1");
+            Assert.Equal(HttpStatusCode.NotFound, response.StatusCode);
+            Assert.DoesNotContain("Welcome", await response.Content.ReadAsStringAsync());
+        }
+    }
+}
