@@ -32,5 +32,23 @@ namespace KendoUIPOC.Tests
             Assert.Equal(HttpStatusCode.NotFound, response.StatusCode);
             Assert.DoesNotContain("Welcome", await response.Content.ReadAsStringAsync());
         }
+
+        [Theory]
+        [InlineData("", "Welcome to ASP.NET MVC!")]
+        [InlineData("Home/About", "Your app description page.")]
+        [InlineData("Home/Contact", "Your contact page.")]
+        public async Task HomePagesShowTheirMessageInTheLayoutWithTheMenu(string path, string message)
+        {
+            var page = await Site.GetStringAsync(path);
+            Assert.Matches("(?s)<html>.*<a href=\"/\">DASHBOARD</a>.*<h2>" + message + "</h2>", page);
+        }
+
+        [Fact]
+        public async Task MenuNestsChildrenUnderTheirHeadingWithoutTheLayout()
+        {
+            var menu = await Site.GetStringAsync("Menu");
+            Assert.DoesNotContain("<html>", menu);
+            Assert.Matches(@"(?s)<li>\s*NEW ITEM\s*<ul>.*NEW ONE.*NEW TWO.*NEW THREE.*</ul>\s*</li>\s*<li>\s*<a href=""/Home/About"">ABOUT</a>", menu);
+        }
     }
 }
