@@ -50,5 +50,14 @@ namespace KendoUIPOC.Tests
             Assert.DoesNotContain("<html>", menu);
             Assert.Matches(@"(?s)<li>\s*NEW ITEM\s*<ul>.*NEW ONE.*NEW TWO.*NEW THREE.*</ul>\s*</li>\s*<li>\s*<a href=""/Home/About"">ABOUT</a>", menu);
         }
+
+        [Fact]
+        public async Task AssignByGroupReturnsTheEmptyAssigneeFieldWithoutTheLayout()
+        {
+            var panel = await Site.GetStringAsync("Home/AssignByGroup/7");
+            Assert.DoesNotContain("<html>", panel);
+            Assert.Contains("<label for=\"AssignTaskAssignedTo\">", panel);
+            Assert.Contains("<input id=\"AssignTaskAssignedTo\" name=\"AssignTaskAssignedTo\" type=\"text\" value=\"\" />", panel);
+        }
     }
 }
