@@ -21,7 +21,7 @@ namespace KendoUIPOC.Controllers
             {
                 items.Add(new SelectListItem { Value = i.ToString(), Text = "John " + i.ToString() });
             }
-            items.Add(new SelectListItem { Value = "Jane", Text = "Jane" }); ;
+            items.Add(new SelectListItem { Value = "Jane", Text = "Jane" });
             // Contains is case-sensitive, so "john" matches nothing; a null or empty filter
             // returns the first 50 unfiltered.
             if (!String.IsNullOrEmpty(userFilter))
