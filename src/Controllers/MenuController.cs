@@ -13,7 +13,7 @@ namespace KendoUIPOC.Controllers
         {
             // Ordinal values are 1, 2 and 8 and are only set here; nothing in this controller
             // sorts by them, so menu order is the list order.
-            Menu _Menu = new Menu()
+            Menu menu = new Menu()
             {
                 MenuItems =
                     new List<MenuItem>
@@ -66,7 +66,7 @@ namespace KendoUIPOC.Controllers
 
             // Only the item list reaches the partial view, not the Menu wrapper, so the view's
             // model type must be List<MenuItem>.
-            return PartialView(_Menu.MenuItems);
+            return PartialView(menu.MenuItems);
         }
     }
 }
