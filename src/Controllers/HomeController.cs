@@ -25,9 +25,9 @@ namespace KendoUIPOC.Controllers
             // Contains is case-sensitive, so "john" matches nothing; a null or empty filter
             // returns the first 50 unfiltered.
             if (!String.IsNullOrEmpty(userFilter))
-                return Json(items.AsEnumerable().Where(i => i.Text.Contains(userFilter)).Take(50), JsonRequestBehavior.AllowGet);
+                return Json(items.Where(i => i.Text.Contains(userFilter)).Take(50), JsonRequestBehavior.AllowGet);
 
-            return Json(items.AsEnumerable().Take(50), JsonRequestBehavior.AllowGet);
+            return Json(items.Take(50), JsonRequestBehavior.AllowGet);
         }
 
         /// <summary>
